@@ -76,8 +76,7 @@ namespace AxTalreVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetFutOrdConnection", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SetFutOrdConnection(iD, pass, iP, port);
-            return returnValue;
+            return this.ocx.SetFutOrdConnection(iD, pass, iP, port);
         }
         
         public virtual void DoLogout()
@@ -100,8 +99,7 @@ namespace AxTalreVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SendOrderF", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.SendOrderF(fCode, commodityType, branchID, acNo, subAcNo, ordNo, bSCode, futNo, pri1, qty1, offSet, priType, ordCond, bSCode2, futNo2);
-            return returnValue;
+            return this.ocx.SendOrderF(fCode, commodityType, branchID, acNo, subAcNo, ordNo, bSCode, futNo, pri1, qty1, offSet, priType, ordCond, bSCode2, futNo2);
         }
         
         /// <summary>
@@ -114,8 +112,7 @@ namespace AxTalreVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReportQuery", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ReportQuery(func, bhno, acNo, suba, stus, kind, cflg);
-            return returnValue;
+            return this.ocx.ReportQuery(func, bhno, acNo, suba, stus, kind, cflg);
         }
         
         /// <summary>
@@ -127,8 +124,7 @@ namespace AxTalreVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DealQuery", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.DealQuery(func, bhno, acNo, suba, kind);
-            return returnValue;
+            return this.ocx.DealQuery(func, bhno, acNo, suba, kind);
         }
         
         /// <summary>
@@ -141,8 +137,7 @@ namespace AxTalreVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UserDefinsFunc", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.UserDefinsFunc(@params, workID);
-            return returnValue;
+            return this.ocx.UserDefinsFunc(@params, workID);
         }
         
         /// <summary>
@@ -181,8 +176,7 @@ namespace AxTalreVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RfSendOrder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.RfSendOrder(fCode, orderMarket, branchID, acNo, subAcNo, ordNo, bSCode, futNo, priceType, pri1, pri2, qty, offSet);
-            return returnValue;
+            return this.ocx.RfSendOrder(fCode, orderMarket, branchID, acNo, subAcNo, ordNo, bSCode, futNo, priceType, pri1, pri2, qty, offSet);
         }
         
         /// <summary>
@@ -194,8 +188,7 @@ namespace AxTalreVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RfReportQuery", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.RfReportQuery(bhno, acNo, suba, stus, cflg, exch);
-            return returnValue;
+            return this.ocx.RfReportQuery(bhno, acNo, suba, stus, cflg, exch);
         }
         
         /// <summary>
@@ -207,8 +200,7 @@ namespace AxTalreVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RfDealQuery", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.RfDealQuery(bhno, acNo, suba, exch);
-            return returnValue;
+            return this.ocx.RfDealQuery(bhno, acNo, suba, exch);
         }
         
         public virtual void SetSource(string ordSource, string flag)
