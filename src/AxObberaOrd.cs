@@ -905,22 +905,22 @@ namespace AxTalreVia
         /// </summary>
         public virtual void OnLogonS(int tLinkStatus, string accList, string casq, string cast)
         {
-            _DObberaOrdEvents_OnLogonSEvent e = new _DObberaOrdEvents_OnLogonSEvent(tLinkStatus, accList, casq, cast);this.parent.RaiseOnOnLogonS(parent, e);
+            this.parent.RaiseOnOnLogonS(parent, new _DObberaOrdEvents_OnLogonSEvent(tLinkStatus, accList, casq, cast));
         }
         
         public virtual void OnReportQuery(int rowCount, string results)
         {
-            _DObberaOrdEvents_OnReportQueryEvent e = new _DObberaOrdEvents_OnReportQueryEvent(rowCount, results);this.parent.RaiseOnOnReportQuery(parent, e);
+            this.parent.RaiseOnOnReportQuery(parent, new _DObberaOrdEvents_OnReportQueryEvent(rowCount, results));
         }
         
         public virtual void OnDealQuery(int rowCount, string results)
         {
-            _DObberaOrdEvents_OnDealQueryEvent e = new _DObberaOrdEvents_OnDealQueryEvent(rowCount, results);this.parent.RaiseOnOnDealQuery(parent, e);
+            this.parent.RaiseOnOnDealQuery(parent, new _DObberaOrdEvents_OnDealQueryEvent(rowCount, results));
         }
         
         public virtual void OnUserDefinsFuncResult(int rowCount, string results, string workID)
         {
-            _DObberaOrdEvents_OnUserDefinsFuncResultEvent e = new _DObberaOrdEvents_OnUserDefinsFuncResultEvent(rowCount, results, workID);this.parent.RaiseOnOnUserDefinsFuncResult(parent, e);
+            this.parent.RaiseOnOnUserDefinsFuncResult(parent, new _DObberaOrdEvents_OnUserDefinsFuncResultEvent(rowCount, results, workID));
         }
         
         /// <summary>
@@ -929,17 +929,17 @@ namespace AxTalreVia
         /// </summary>
         public virtual void OnOrdRptF(string omkt, string mktt, string cmbf, string statusc, string ts_Code, string ts_Msg, string bhno, string acNo, string suba, string symb, string scnam, string o_Kind, string o_Type, string buys, string s_Buys, string o_Prc, string o_Qty, string work_Qty, string kill_Qty, string deal_Qty, string order_No, string t_Date, string o_Date, string o_Time, string o_Src, string o_Lin, string a_Prc, string oseq_No, string err_Code, string err_Msg, string r_Time, string d_Flag)
         {
-            _DObberaOrdEvents_OnOrdRptFEvent e = new _DObberaOrdEvents_OnOrdRptFEvent(omkt, mktt, cmbf, statusc, ts_Code, ts_Msg, bhno, acNo, suba, symb, scnam, o_Kind, o_Type, buys, s_Buys, o_Prc, o_Qty, work_Qty, kill_Qty, deal_Qty, order_No, t_Date, o_Date, o_Time, o_Src, o_Lin, a_Prc, oseq_No, err_Code, err_Msg, r_Time, d_Flag);this.parent.RaiseOnOnOrdRptF(parent, e);
+            this.parent.RaiseOnOnOrdRptF(parent, new _DObberaOrdEvents_OnOrdRptFEvent(omkt, mktt, cmbf, statusc, ts_Code, ts_Msg, bhno, acNo, suba, symb, scnam, o_Kind, o_Type, buys, s_Buys, o_Prc, o_Qty, work_Qty, kill_Qty, deal_Qty, order_No, t_Date, o_Date, o_Time, o_Src, o_Lin, a_Prc, oseq_No, err_Code, err_Msg, r_Time, d_Flag));
         }
         
         public virtual void OnOrdMatF(string omkt, string buys, string cmbf, string bhno, string acNo, string suba, string symb, string scnam, string o_Kind, string s_Buys, string o_Prc, string a_Prc, string o_Qty, string deal_Qty, string t_Date, string d_Time, string order_No, string o_Src, string o_Lin, string oseq_No)
         {
-            _DObberaOrdEvents_OnOrdMatFEvent e = new _DObberaOrdEvents_OnOrdMatFEvent(omkt, buys, cmbf, bhno, acNo, suba, symb, scnam, o_Kind, s_Buys, o_Prc, a_Prc, o_Qty, deal_Qty, t_Date, d_Time, order_No, o_Src, o_Lin, oseq_No);this.parent.RaiseOnOnOrdMatF(parent, e);
+            this.parent.RaiseOnOnOrdMatF(parent, new _DObberaOrdEvents_OnOrdMatFEvent(omkt, buys, cmbf, bhno, acNo, suba, symb, scnam, o_Kind, s_Buys, o_Prc, a_Prc, o_Qty, deal_Qty, t_Date, d_Time, order_No, o_Src, o_Lin, oseq_No));
         }
         
         public virtual void OnOrdResult(int iD, string result)
         {
-            _DObberaOrdEvents_OnOrdResultEvent e = new _DObberaOrdEvents_OnOrdResultEvent(iD, result);this.parent.RaiseOnOnOrdResult(parent, e);
+            this.parent.RaiseOnOnOrdResult(parent, new _DObberaOrdEvents_OnOrdResultEvent(iD, result));
         }
         
         /// <summary>
@@ -948,27 +948,27 @@ namespace AxTalreVia
         /// </summary>
         public virtual void OnRfOrdRptRF(string exchange, string omkt, string statusc, string ts_Code, string ts_Msg, string bhno, string acNo, string suba, string symb, string scnam, string o_Kind, string buys, string s_Buys, string priceType, string o_Prc1, string o_Prc2, string o_Qty, string work_Qty, string kill_Qty, string deal_Qty, string order_No, string o_Date, string o_Time, string o_Src, string o_Lin, string a_Prc, string oseq_No, string err_Code, string err_Msg, string r_Time, string d_Flag)
         {
-            _DObberaOrdEvents_OnRfOrdRptRFEvent e = new _DObberaOrdEvents_OnRfOrdRptRFEvent(exchange, omkt, statusc, ts_Code, ts_Msg, bhno, acNo, suba, symb, scnam, o_Kind, buys, s_Buys, priceType, o_Prc1, o_Prc2, o_Qty, work_Qty, kill_Qty, deal_Qty, order_No, o_Date, o_Time, o_Src, o_Lin, a_Prc, oseq_No, err_Code, err_Msg, r_Time, d_Flag);this.parent.RaiseOnOnRfOrdRptRF(parent, e);
+            this.parent.RaiseOnOnRfOrdRptRF(parent, new _DObberaOrdEvents_OnRfOrdRptRFEvent(exchange, omkt, statusc, ts_Code, ts_Msg, bhno, acNo, suba, symb, scnam, o_Kind, buys, s_Buys, priceType, o_Prc1, o_Prc2, o_Qty, work_Qty, kill_Qty, deal_Qty, order_No, o_Date, o_Time, o_Src, o_Lin, a_Prc, oseq_No, err_Code, err_Msg, r_Time, d_Flag));
         }
         
         public virtual void OnRfOrdMatRF(string exchange, string omkt, string bhno, string acNo, string suba, string symb, string scnam, string o_Kind, string buys, string s_Buys, string priceType, string o_Prc1, string o_Prc2, string a_Prc, string o_Qty, string deal_Qty, string o_Date, string d_Time, string order_No, string o_Src, string o_Lin, string oseq_No)
         {
-            _DObberaOrdEvents_OnRfOrdMatRFEvent e = new _DObberaOrdEvents_OnRfOrdMatRFEvent(exchange, omkt, bhno, acNo, suba, symb, scnam, o_Kind, buys, s_Buys, priceType, o_Prc1, o_Prc2, a_Prc, o_Qty, deal_Qty, o_Date, d_Time, order_No, o_Src, o_Lin, oseq_No);this.parent.RaiseOnOnRfOrdMatRF(parent, e);
+            this.parent.RaiseOnOnRfOrdMatRF(parent, new _DObberaOrdEvents_OnRfOrdMatRFEvent(exchange, omkt, bhno, acNo, suba, symb, scnam, o_Kind, buys, s_Buys, priceType, o_Prc1, o_Prc2, a_Prc, o_Qty, deal_Qty, o_Date, d_Time, order_No, o_Src, o_Lin, oseq_No));
         }
         
         public virtual void OnRfOrdResult(int iD, string result)
         {
-            _DObberaOrdEvents_OnRfOrdResultEvent e = new _DObberaOrdEvents_OnRfOrdResultEvent(iD, result);this.parent.RaiseOnOnRfOrdResult(parent, e);
+            this.parent.RaiseOnOnRfOrdResult(parent, new _DObberaOrdEvents_OnRfOrdResultEvent(iD, result));
         }
         
         public virtual void OnRfReportQuery(int rowCount, string results)
         {
-            _DObberaOrdEvents_OnRfReportQueryEvent e = new _DObberaOrdEvents_OnRfReportQueryEvent(rowCount, results);this.parent.RaiseOnOnRfReportQuery(parent, e);
+            this.parent.RaiseOnOnRfReportQuery(parent, new _DObberaOrdEvents_OnRfReportQueryEvent(rowCount, results));
         }
         
         public virtual void OnRfDealQuery(int rowCount, string results)
         {
-            _DObberaOrdEvents_OnRfDealQueryEvent e = new _DObberaOrdEvents_OnRfDealQueryEvent(rowCount, results);this.parent.RaiseOnOnRfDealQuery(parent, e);
+            this.parent.RaiseOnOnRfDealQuery(parent, new _DObberaOrdEvents_OnRfDealQueryEvent(rowCount, results));
         }
     }
 }
